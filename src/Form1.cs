@@ -31,14 +31,14 @@ namespace WinformLocateDataSource
                 GrapeCity.ActiveReports.PageReport pageReport1 = new GrapeCity.ActiveReports.PageReport(new FileInfo(@"Reports\RDL报表.rdlx"));
                 // The handler is attached before LoadDocument because the report runs when the
                 // viewer loads it, and that is when the report asks for its data.
-                pageReport1.Document.LocateDataSource += new GrapeCity.ActiveReports.LocateDataSourceEventHandler(locatedate);
+                pageReport1.Document.LocateDataSource += new GrapeCity.ActiveReports.LocateDataSourceEventHandler(locatedata);
                 viewer1.LoadDocument(pageReport1.Document);
             }
             if (comboBox1.SelectedIndex.ToString() == "1")
             {
                 //页面报表
                 GrapeCity.ActiveReports.PageReport pageReport1 = new GrapeCity.ActiveReports.PageReport(new FileInfo(@"Reports\页面报表.rdlx"));
-                pageReport1.Document.LocateDataSource += new GrapeCity.ActiveReports.LocateDataSourceEventHandler(locatedate);
+                pageReport1.Document.LocateDataSource += new GrapeCity.ActiveReports.LocateDataSourceEventHandler(locatedata);
                 viewer1.LoadDocument(pageReport1.Document);
             }
             if (comboBox1.SelectedIndex.ToString() == "2")
@@ -70,7 +70,7 @@ namespace WinformLocateDataSource
         /// Supplies rows to page and RDL reports in place of their stored connection. Only the pair
         /// DataSource1/DataSet1 gets data; for any other name args.Data stays unset.
         /// </summary>
-        private void locatedate(object sender, GrapeCity.ActiveReports.LocateDataSourceEventArgs args)
+        private void locatedata(object sender, GrapeCity.ActiveReports.LocateDataSourceEventArgs args)
         {
             if (args.DataSourceName == "DataSource1")
             {
