@@ -25,7 +25,7 @@ namespace WinformLocateDataSource
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            if (comboBox1.SelectedIndex.ToString() == "0")
+            if (comboBox1.SelectedIndex == 0)
             {
                 //RDL报表
                 GrapeCity.ActiveReports.PageReport pageReport1 = new GrapeCity.ActiveReports.PageReport(new FileInfo(@"Reports\RDL报表.rdlx"));
@@ -34,14 +34,14 @@ namespace WinformLocateDataSource
                 pageReport1.Document.LocateDataSource += new GrapeCity.ActiveReports.LocateDataSourceEventHandler(locatedata);
                 viewer1.LoadDocument(pageReport1.Document);
             }
-            if (comboBox1.SelectedIndex.ToString() == "1")
+            if (comboBox1.SelectedIndex == 1)
             {
                 //页面报表
                 GrapeCity.ActiveReports.PageReport pageReport1 = new GrapeCity.ActiveReports.PageReport(new FileInfo(@"Reports\页面报表.rdlx"));
                 pageReport1.Document.LocateDataSource += new GrapeCity.ActiveReports.LocateDataSourceEventHandler(locatedata);
                 viewer1.LoadDocument(pageReport1.Document);
             }
-            if (comboBox1.SelectedIndex.ToString() == "2")
+            if (comboBox1.SelectedIndex == 2)
             {
                 //区域报表
                 GrapeCity.ActiveReports.SectionReport sectionReport1 = new GrapeCity.ActiveReports.SectionReport();
@@ -58,7 +58,7 @@ namespace WinformLocateDataSource
                 xmlTextReader1.Close();
                 viewer1.LoadDocument(sectionReport1);
             }
-            if (comboBox1.SelectedIndex.ToString() == "3")
+            if (comboBox1.SelectedIndex == 3)
             {
                 // The layout of this report is defined in code, so only its data is set here.
                 Reports.SectionReport1 sectionReport1 = new Reports.SectionReport1();
